@@ -130,4 +130,15 @@ public class FormTests
         Assert.Equal("SP02", ((DataTable)grid.DataSource).Rows[1]["MaSP"]);
         form.Close();
     }
+
+    [Fact]
+    public void Them_SecondEmptyRow_IsRefusedWithMessage()
+    {
+        frmQuanly form = OpenProducts();
+        form.btnThem.PerformClick();
+        form.btnThem.PerformClick();
+        Assert.Equal(new[] { "SP01", "SP02", "SP03", "" }, Codes(form));
+        Assert.StartsWith("Dòng không hợp lệ", form.lblThongBao.Text);
+        form.Close();
+    }
 }
