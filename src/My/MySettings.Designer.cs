@@ -3,10 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Threading;
 using Microsoft.VisualBasic.ApplicationServices;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace WindowsApplication1.My
 {
@@ -33,28 +30,14 @@ namespace WindowsApplication1.My
         {
             get
             {
-                bool flag = !MySettings.addedHandler;
-                if (flag)
+                if (!MySettings.addedHandler)
                 {
-                    object obj = MySettings.addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool flag2 = false;
-                    try
+                    lock (MySettings.addedHandlerLockObject)
                     {
-                        Monitor.Enter(obj, ref flag2);
-                        bool flag3 = !MySettings.addedHandler;
-                        if (flag3)
+                        if (!MySettings.addedHandler)
                         {
                             MyProject.Application.Shutdown += MySettings.AutoSaveSettings;
                             MySettings.addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        bool flag3 = flag2;
-                        if (flag3)
-                        {
-                            Monitor.Exit(obj);
                         }
                     }
                 }
@@ -66,6 +49,6 @@ namespace WindowsApplication1.My
 
         private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
 
-        private static readonly object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static readonly object addedHandlerLockObject = new object();
     }
 }
