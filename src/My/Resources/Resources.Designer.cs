@@ -19,11 +19,9 @@ namespace WindowsApplication1.My.Resources
         {
             get
             {
-                bool flag = object.ReferenceEquals(Resources.resourceMan, null);
-                if (flag)
+                if (object.ReferenceEquals(Resources.resourceMan, null))
                 {
-                    ResourceManager resourceManager = new ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
-                    Resources.resourceMan = resourceManager;
+                    Resources.resourceMan = new ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
                 }
                 return Resources.resourceMan;
             }
