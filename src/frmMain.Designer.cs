@@ -22,32 +22,27 @@ namespace WindowsApplication1
         [DebuggerNonUserCode]
         private static void __ENCAddToList(object value)
         {
-            List<WeakReference> enccList = __ENCList;
-            checked
+            lock (__ENCList)
             {
-                lock (enccList)
+                if (__ENCList.Count == __ENCList.Capacity)
                 {
-                    if (__ENCList.Count == __ENCList.Capacity)
+                    int index = 0;
+                    for (int i = 0; i < __ENCList.Count; i++)
                     {
-                        int num = 0;
-                        int num2 = __ENCList.Count - 1;
-                        for (int i = 0; i <= num2; i++)
+                        WeakReference element = __ENCList[i];
+                        if (element.IsAlive)
                         {
-                            WeakReference element = __ENCList[i];
-                            if (element.IsAlive)
+                            if (i != index)
                             {
-                                if (i != num)
-                                {
-                                    __ENCList[num] = __ENCList[i];
-                                }
-                                num++;
+                                __ENCList[index] = __ENCList[i];
                             }
+                            index++;
                         }
-                        __ENCList.RemoveRange(num, __ENCList.Count - num);
-                        __ENCList.Capacity = __ENCList.Count;
                     }
-                    __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                    __ENCList.RemoveRange(index, __ENCList.Count - index);
+                    __ENCList.Capacity = __ENCList.Count;
                 }
+                __ENCList.Add(new WeakReference(value));
             }
         }
 
