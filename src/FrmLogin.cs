@@ -135,15 +135,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnDangNhap_Click;
+                EventHandler handler = btnDangNhap_Click;
                 if (_btnDangNhap != null)
                 {
-                    _btnDangNhap.Click -= value2;
+                    _btnDangNhap.Click -= handler;
                 }
                 _btnDangNhap = value;
                 if (_btnDangNhap != null)
                 {
-                    _btnDangNhap.Click += value2;
+                    _btnDangNhap.Click += handler;
                 }
             }
         }

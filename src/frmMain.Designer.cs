@@ -182,15 +182,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = ĐăngNhậpLạiToolStripMenuItem_Click;
+                EventHandler handler = ĐăngNhậpLạiToolStripMenuItem_Click;
                 if (_ĐăngNhậpLạiToolStripMenuItem != null)
                 {
-                    _ĐăngNhậpLạiToolStripMenuItem.Click -= value2;
+                    _ĐăngNhậpLạiToolStripMenuItem.Click -= handler;
                 }
                 _ĐăngNhậpLạiToolStripMenuItem = value;
                 if (_ĐăngNhậpLạiToolStripMenuItem != null)
                 {
-                    _ĐăngNhậpLạiToolStripMenuItem.Click += value2;
+                    _ĐăngNhậpLạiToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -203,15 +203,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = ThoátToolStripMenuItem_Click;
+                EventHandler handler = ThoátToolStripMenuItem_Click;
                 if (_ThoátToolStripMenuItem != null)
                 {
-                    _ThoátToolStripMenuItem.Click -= value2;
+                    _ThoátToolStripMenuItem.Click -= handler;
                 }
                 _ThoátToolStripMenuItem = value;
                 if (_ThoátToolStripMenuItem != null)
                 {
-                    _ThoátToolStripMenuItem.Click += value2;
+                    _ThoátToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -269,15 +269,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = QuảnLýSảnPhẩmToolStripMenuItem_Click;
+                EventHandler handler = QuảnLýSảnPhẩmToolStripMenuItem_Click;
                 if (_QuảnLýSảnPhẩmToolStripMenuItem != null)
                 {
-                    _QuảnLýSảnPhẩmToolStripMenuItem.Click -= value2;
+                    _QuảnLýSảnPhẩmToolStripMenuItem.Click -= handler;
                 }
                 _QuảnLýSảnPhẩmToolStripMenuItem = value;
                 if (_QuảnLýSảnPhẩmToolStripMenuItem != null)
                 {
-                    _QuảnLýSảnPhẩmToolStripMenuItem.Click += value2;
+                    _QuảnLýSảnPhẩmToolStripMenuItem.Click += handler;
                 }
             }
         }

@@ -88,15 +88,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DataGridViewDataErrorEventHandler value2 = DataGridView1_DataError;
+                DataGridViewDataErrorEventHandler handler = DataGridView1_DataError;
                 if (_DataGridView1 != null)
                 {
-                    _DataGridView1.DataError -= value2;
+                    _DataGridView1.DataError -= handler;
                 }
                 _DataGridView1 = value;
                 if (_DataGridView1 != null)
                 {
-                    _DataGridView1.DataError += value2;
+                    _DataGridView1.DataError += handler;
                 }
             }
         }
@@ -109,15 +109,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnThem_Click;
+                EventHandler handler = btnThem_Click;
                 if (_btnThem != null)
                 {
-                    _btnThem.Click -= value2;
+                    _btnThem.Click -= handler;
                 }
                 _btnThem = value;
                 if (_btnThem != null)
                 {
-                    _btnThem.Click += value2;
+                    _btnThem.Click += handler;
                 }
             }
         }
@@ -130,15 +130,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnLuu_Click;
+                EventHandler handler = btnLuu_Click;
                 if (_btnLuu != null)
                 {
-                    _btnLuu.Click -= value2;
+                    _btnLuu.Click -= handler;
                 }
                 _btnLuu = value;
                 if (_btnLuu != null)
                 {
-                    _btnLuu.Click += value2;
+                    _btnLuu.Click += handler;
                 }
             }
         }
